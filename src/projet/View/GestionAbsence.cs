@@ -30,8 +30,15 @@ namespace projet.View
             dataGridViewAbsences.Columns.Clear();
             // Binding after Columns.Clear drops the designer's placeholder columns, so the grid
             // regenerates columns from Absence properties and the name lookups below find them.
+            // Mono builds the columns again each time the grid binds (when the form is shown, and
+            // for each new list), so they are set up after every binding.
+            dataGridViewAbsences.DataBindingComplete += (sender, e) => ConfigurerColonnes();
             dataGridViewAbsences.DataSource = controller.GetAbsences(personne);
             dataGridViewAbsences.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+        }
+
+        private void ConfigurerColonnes()
+        {
             // Every row belongs to the same person, so the id column carries no information.
             dataGridViewAbsences.Columns["IdPersonnel"].Visible = false;
             dataGridViewAbsences.Columns["DateDebut"].HeaderText = "Date de début";
