@@ -51,6 +51,7 @@ namespace projet.View
             textBoxDateFin.Text = absence.DateFin.HasValue ? absence.DateFin.Value.ToString("dd-MM-yyyy") : string.Empty;
             int numero = controller.GetMotifIdByLibelle(absence.IdMotif);
             Motif motifEnCours = controller.GetMotifById(numero);
+            comboBoxMotif.SelectedIndex = comboBoxMotif.FindStringExact(motifEnCours.Libelle);
         }
 
         /// <summary>
@@ -71,7 +72,8 @@ namespace projet.View
         /// </summary>
         private void buttonModifier_Click(object sender, EventArgs e)
         {
-            // If no motif is selected, the id lookup receives an empty string.
+            // The list opens on the absence's current motif (RemplirDefaut), so the motif stays as
+            // it was unless another one is chosen.
             string motifSelectionne = comboBoxMotif.SelectedItem != null ? ((Motif)comboBoxMotif.SelectedItem).Libelle : string.Empty;
 
             int idPersonnel = personnel.IdPersonnel;
