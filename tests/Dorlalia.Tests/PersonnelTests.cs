@@ -1,0 +1,155 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using projet.Controller;
+using projet.modele;
+using projet.View;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Les personnes des tests ont un mail en @essai.test ; chaque test commence sans elles, puis les
+/// efface et ferme ses fenêtres.
+/// </summary>
+public abstract class AvecPersonnes : IDisposable
+{
+    protected AvecPersonnes()
+    {
+        Dispose();
+    }
+
+    public void Dispose()
+    {
+        foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+        {
+            form.Close();
+        }
+        Base.Valeur("DELETE FROM personnel WHERE mail LIKE '%@essai.test'");
+    }
+
+    protected static Personnel Creer(string nom)
+    {
+        new addPersonnelController().addPersonnel(new Personnel(0, nom, "Essai", "0600000000", nom + "@essai.test", 1));
+        return new AdminController().GetAllPersonnel().Single(p => p.Nom == nom);
+    }
+
+    protected static long Compte(string requete, params (string, object)[] parametres)
+    {
+        return Convert.ToInt64(Base.Valeur(requete, parametres));
+    }
+
+    protected static List<string> Liste(Form form, string combo)
+    {
+        return Ecran.Controle<ComboBox>(form, combo).Items.Cast<object>().Select(o => o.ToString()).ToList();
+    }
+}
+
+public class PersonnelTests : AvecPersonnes
+{
+    [Fact]
+    public void Demarrage_OuvreAdminAvecToutLePersonnel()
+    {
+        Creer("Martin");
+
+        Form admin = Assert.Single(Ecran.Ouvertes(null, () => typeof(Admin).Assembly.EntryPoint.Invoke(null, null)));
+
+        Assert.IsType<Admin>(admin);
+        Assert.Equal(Compte("SELECT COUNT(*) FROM personnel"), Liste(admin, "comboBoxPersonnel").Count);
+        Assert.Contains("Martin Essai", Liste(admin, "comboBoxPersonnel"));
+    }
+
+    [Fact]
+    public void Ajouter_EnregistreLaPersonneAvecSonService()
+    {
+        AddPersonnel form = new AddPersonnel();
+        Ecran.Controle<TextBox>(form, "textBoxNom").Text = "Bernard";
+        Ecran.Controle<TextBox>(form, "textBoxPrenom").Text = "Essai";
+        Ecran.Controle<TextBox>(form, "textBoxTel").Text = "0612345678";
+        Ecran.Controle<TextBox>(form, "textBoxMail").Text = "bernard@essai.test";
+        Ecran.Controle<ComboBox>(form, "comboBoxService").SelectedIndex = 2;
+
+        Form admin = Assert.Single(Ecran.Cliquer(form, "buttonAjouter"));
+
+        Assert.Contains("Bernard Essai", Liste(admin, "comboBoxPersonnel"));
+        Assert.Equal(3L, Compte("SELECT idservice FROM personnel WHERE mail = @mail", ("@mail", "bernard@essai.test")));
+    }
+
+    [Fact]
+    public void Ajouter_ChampVide_NeSauveRien_PuisAnnulerRevient()
+    {
+        AddPersonnel form = new AddPersonnel();
+        Ecran.Controle<TextBox>(form, "textBoxNom").Text = "Bernard";
+        Ecran.Controle<TextBox>(form, "textBoxPrenom").Text = "Essai";
+        Ecran.Controle<TextBox>(form, "textBoxMail").Text = "bernard@essai.test";
+        Ecran.Controle<ComboBox>(form, "comboBoxService").SelectedIndex = 0;
+
+        Form boite = Assert.Single(Ecran.Cliquer(form, "buttonAjouter"));
+        Assert.Equal("Veuillez remplir tous les champs.", Ecran.Message(boite));
+
+        Assert.IsType<Admin>(Assert.Single(Ecran.Cliquer(form, "buttonAnnuler")));
+        Assert.Equal(0L, Compte("SELECT COUNT(*) FROM personnel WHERE mail LIKE '%@essai.test'"));
+    }
+
+    [Fact]
+    public void Modifier_DepuisAdmin_OuvreRempliEtEnregistre()
+    {
+        Creer("Petit");
+        Admin admin = new Admin();
+        ComboBox personnel = Ecran.Controle<ComboBox>(admin, "comboBoxPersonnel");
+        personnel.SelectedIndex = Liste(admin, "comboBoxPersonnel").IndexOf("Petit Essai");
+
+        Form form = Assert.Single(Ecran.Cliquer(admin, "buttonEdit"));
+        Assert.Equal("Petit", Ecran.Controle<TextBox>(form, "textBoxNom").Text);
+        Assert.Equal("0600000000", Ecran.Controle<TextBox>(form, "textBoxTel").Text);
+        Assert.Equal(0, Ecran.Controle<ComboBox>(form, "comboBoxService").SelectedIndex);
+        Ecran.Controle<TextBox>(form, "textBoxTel").Text = "0699999999";
+        Ecran.Controle<ComboBox>(form, "comboBoxService").SelectedIndex = 1;
+
+        Assert.IsType<Admin>(Assert.Single(Ecran.Cliquer(form, "buttonConfirmer")));
+        Assert.Equal("0699999999", Base.Valeur("SELECT tel FROM personnel WHERE nom = @nom", ("@nom", "Petit")));
+        Assert.Equal(2L, Compte("SELECT idservice FROM personnel WHERE nom = @nom", ("@nom", "Petit")));
+    }
+
+    [Fact]
+    public void Modifier_ChampVide_NeSauveRien()
+    {
+        ModifierPersonne form = new ModifierPersonne(Creer("Petit"));
+        Ecran.Controle<TextBox>(form, "textBoxMail").Text = "";
+
+        Form boite = Assert.Single(Ecran.Cliquer(form, "buttonConfirmer"));
+
+        Assert.Equal("Veuillez remplir tous les champs.", Ecran.Message(boite));
+        Assert.Equal("Petit@essai.test", Base.Valeur("SELECT mail FROM personnel WHERE nom = @nom", ("@nom", "Petit")));
+        Assert.IsType<Admin>(Assert.Single(Ecran.Cliquer(form, "buttonAnnuler")));
+    }
+
+    [Fact]
+    public void Supprimer_AnnulerGarde_ConfirmerEfface_LaPersonneEtSesAbsences()
+    {
+        Personnel personne = Creer("Roux");
+        new GestionAbsenceController().AddAbsence(new Absence(personne.IdPersonnel, new DateTime(2026, 1, 5), new DateTime(2026, 1, 6), "1"), personne);
+
+        Assert.IsType<Admin>(Assert.Single(Ecran.Cliquer(new ConfirmeSupressionPersonnel(personne), "buttonAnnuler")));
+        Assert.Equal(1L, Compte("SELECT COUNT(*) FROM absence WHERE idpersonnel = @id", ("@id", personne.IdPersonnel)));
+
+        Form admin = Assert.Single(Ecran.Cliquer(new ConfirmeSupressionPersonnel(personne), "buttonConfirmer"));
+
+        Assert.DoesNotContain("Roux Essai", Liste(admin, "comboBoxPersonnel"));
+        Assert.Equal(0L, Compte("SELECT COUNT(*) FROM personnel WHERE idpersonnel = @id", ("@id", personne.IdPersonnel)));
+        Assert.Equal(0L, Compte("SELECT COUNT(*) FROM absence WHERE idpersonnel = @id", ("@id", personne.IdPersonnel)));
+    }
+
+    [Fact]
+    public void Admin_SansSelection_ChaqueBoutonDemandeUnePersonne()
+    {
+        Admin admin = new Admin();
+
+        foreach (string bouton in new[] { "buttonEdit", "buttonDelete", "buttonAbsence" })
+        {
+            Form boite = Assert.Single(Ecran.Cliquer(admin, bouton));
+            Assert.Equal("Veuillez sélectionner un membre du personnel.", Ecran.Message(boite));
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System.Linq;
+using Dorlalia.Controller;
+using projet.Controller;
+using projet.modele;
+using Xunit;
+
+public class ReglesTests
+{
+    [Fact]
+    public void Services_NumerotesUnDeuxTroisDansLOrdreDeLaListe()
+    {
+        Assert.Equal(Enumerable.Range(1, new ModifierPersonneController().GetAllServices().Count),
+            new addPersonnelController().GetAllServices().Select(s => s.IdService));
+    }
+
+    [Fact]
+    public void Motif_LibelleEtNumeroSeRetrouvent()
+    {
+        ModifierAbsenceController controller = new ModifierAbsenceController();
+        foreach (Motif motif in new GestionAbsenceController().GetAllMotifs())
+        {
+            Assert.Equal(motif.IdMotif, controller.GetMotifIdByLibelle(motif.Libelle));
+            Assert.Equal(motif.Libelle, controller.GetMotifById(motif.IdMotif).Libelle);
+        }
+    }
+}
