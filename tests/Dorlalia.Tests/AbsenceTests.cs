@@ -36,7 +36,7 @@ public class AbsenceTests : AvecPersonnes
         Absence(5, 6, "2");
         Absence(12, 14, "1");
         Admin admin = new Admin();
-        Ecran.Controle<ComboBox>(admin, "comboBoxPersonnel").SelectedIndex = Liste(admin, "comboBoxPersonnel").IndexOf("Leroy Essai");
+        Choisir(admin, personne);
 
         Form form = Assert.Single(Ecran.Cliquer(admin, "buttonAbsence"));
 

@@ -11,7 +11,8 @@ using Xunit;
 
 /// <summary>
 /// Les personnes des tests ont un mail en @essai.test ; chaque test commence sans elles, puis les
-/// efface et ferme ses fenêtres.
+/// efface et ferme ses fenêtres. Ils les retrouvent par ce mail ou par leur numéro, jamais par leur
+/// nom, que du vrai personnel peut porter.
 /// </summary>
 public abstract class AvecPersonnes : IDisposable
 {
@@ -32,7 +33,13 @@ public abstract class AvecPersonnes : IDisposable
     protected static Personnel Creer(string nom)
     {
         new addPersonnelController().addPersonnel(new Personnel(0, nom, "Essai", "0600000000", nom + "@essai.test", 1));
-        return new AdminController().GetAllPersonnel().Single(p => p.Nom == nom);
+        return new AdminController().GetAllPersonnel().Single(p => p.Mail == nom + "@essai.test");
+    }
+
+    protected static void Choisir(Form admin, Personnel personne)
+    {
+        ComboBox liste = Ecran.Controle<ComboBox>(admin, "comboBoxPersonnel");
+        liste.SelectedItem = liste.Items.Cast<Personnel>().Single(p => p.IdPersonnel == personne.IdPersonnel);
     }
 
     protected static long Compte(string requete, params (string, object)[] parametres)
@@ -95,10 +102,9 @@ public class PersonnelTests : AvecPersonnes
     [Fact]
     public void Modifier_DepuisAdmin_OuvreRempliEtEnregistre()
     {
-        Creer("Petit");
+        Personnel personne = Creer("Petit");
         Admin admin = new Admin();
-        ComboBox personnel = Ecran.Controle<ComboBox>(admin, "comboBoxPersonnel");
-        personnel.SelectedIndex = Liste(admin, "comboBoxPersonnel").IndexOf("Petit Essai");
+        Choisir(admin, personne);
 
         Form form = Assert.Single(Ecran.Cliquer(admin, "buttonEdit"));
         Assert.Equal("Petit", Ecran.Controle<TextBox>(form, "textBoxNom").Text);
@@ -108,20 +114,21 @@ public class PersonnelTests : AvecPersonnes
         Ecran.Controle<ComboBox>(form, "comboBoxService").SelectedIndex = 1;
 
         Assert.IsType<Admin>(Assert.Single(Ecran.Cliquer(form, "buttonConfirmer")));
-        Assert.Equal("0699999999", Base.Valeur("SELECT tel FROM personnel WHERE nom = @nom", ("@nom", "Petit")));
-        Assert.Equal(2L, Compte("SELECT idservice FROM personnel WHERE nom = @nom", ("@nom", "Petit")));
+        Assert.Equal("0699999999", Base.Valeur("SELECT tel FROM personnel WHERE idpersonnel = @id", ("@id", personne.IdPersonnel)));
+        Assert.Equal(2L, Compte("SELECT idservice FROM personnel WHERE idpersonnel = @id", ("@id", personne.IdPersonnel)));
     }
 
     [Fact]
     public void Modifier_ChampVide_NeSauveRien()
     {
-        ModifierPersonne form = new ModifierPersonne(Creer("Petit"));
+        Personnel personne = Creer("Petit");
+        ModifierPersonne form = new ModifierPersonne(personne);
         Ecran.Controle<TextBox>(form, "textBoxMail").Text = "";
 
         Form boite = Assert.Single(Ecran.Cliquer(form, "buttonConfirmer"));
 
         Assert.Equal("Veuillez remplir tous les champs.", Ecran.Message(boite));
-        Assert.Equal("Petit@essai.test", Base.Valeur("SELECT mail FROM personnel WHERE nom = @nom", ("@nom", "Petit")));
+        Assert.Equal("Petit@essai.test", Base.Valeur("SELECT mail FROM personnel WHERE idpersonnel = @id", ("@id", personne.IdPersonnel)));
         Assert.IsType<Admin>(Assert.Single(Ecran.Cliquer(form, "buttonAnnuler")));
     }
 
