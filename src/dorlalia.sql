@@ -11,8 +11,6 @@ GRANT SELECT, INSERT, UPDATE, DELETE ON dorlalia.* TO 'dorlalia'@'localhost';
 
 USE dorlalia;
 
--- Les formulaires prennent la position dans la liste plus un pour numéro de service :
--- les services sont numérotés 1, 2, 3... dans l'ordre de la liste.
 CREATE TABLE IF NOT EXISTS service (
     idservice INT PRIMARY KEY,
     nom VARCHAR(50) NOT NULL

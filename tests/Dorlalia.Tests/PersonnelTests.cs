@@ -28,12 +28,22 @@ public abstract class AvecPersonnes : IDisposable
             form.Close();
         }
         Base.Valeur("DELETE FROM personnel WHERE mail LIKE '%@essai.test'");
+        Base.Valeur("DELETE FROM service WHERE nom = 'essai.test'");
     }
 
-    protected static Personnel Creer(string nom)
+    protected static Personnel Creer(string nom, int idService = 1)
     {
-        new addPersonnelController().addPersonnel(new Personnel(0, nom, "Essai", "0600000000", nom + "@essai.test", 1));
+        new addPersonnelController().addPersonnel(new Personnel(0, nom, "Essai", "0600000000", nom + "@essai.test", idService));
         return new AdminController().GetAllPersonnel().Single(p => p.Mail == nom + "@essai.test");
+    }
+
+    /// <summary>
+    /// Un service de plus, dont le numéro laisse un trou après le dernier.
+    /// </summary>
+    protected static int ServiceEssai()
+    {
+        Base.Valeur("INSERT INTO service (idservice, nom) SELECT MAX(idservice) + 2, 'essai.test' FROM service");
+        return Convert.ToInt32(Base.Valeur("SELECT idservice FROM service WHERE nom = 'essai.test'"));
     }
 
     protected static void Choisir(Form admin, Personnel personne)
@@ -70,17 +80,18 @@ public class PersonnelTests : AvecPersonnes
     [Fact]
     public void Ajouter_EnregistreLaPersonneAvecSonService()
     {
+        int idService = ServiceEssai();
         AddPersonnel form = new AddPersonnel();
         Ecran.Controle<TextBox>(form, "textBoxNom").Text = "Bernard";
         Ecran.Controle<TextBox>(form, "textBoxPrenom").Text = "Essai";
         Ecran.Controle<TextBox>(form, "textBoxTel").Text = "0612345678";
         Ecran.Controle<TextBox>(form, "textBoxMail").Text = "bernard@essai.test";
-        Ecran.Controle<ComboBox>(form, "comboBoxService").SelectedIndex = 2;
+        Ecran.Controle<ComboBox>(form, "comboBoxService").SelectedIndex = Liste(form, "comboBoxService").IndexOf("essai.test");
 
         Form admin = Assert.Single(Ecran.Cliquer(form, "buttonAjouter"));
 
         Assert.Contains("Bernard Essai", Liste(admin, "comboBoxPersonnel"));
-        Assert.Equal(3L, Compte("SELECT idservice FROM personnel WHERE mail = @mail", ("@mail", "bernard@essai.test")));
+        Assert.Equal((long)idService, Compte("SELECT idservice FROM personnel WHERE mail = @mail", ("@mail", "bernard@essai.test")));
     }
 
     [Fact]
@@ -103,6 +114,7 @@ public class PersonnelTests : AvecPersonnes
     public void Modifier_DepuisAdmin_OuvreRempliEtEnregistre()
     {
         Personnel personne = Creer("Petit");
+        int idService = ServiceEssai();
         Admin admin = new Admin();
         Choisir(admin, personne);
 
@@ -111,18 +123,19 @@ public class PersonnelTests : AvecPersonnes
         Assert.Equal("0600000000", Ecran.Controle<TextBox>(form, "textBoxTel").Text);
         Assert.Equal(0, Ecran.Controle<ComboBox>(form, "comboBoxService").SelectedIndex);
         Ecran.Controle<TextBox>(form, "textBoxTel").Text = "0699999999";
-        Ecran.Controle<ComboBox>(form, "comboBoxService").SelectedIndex = 1;
+        Ecran.Controle<ComboBox>(form, "comboBoxService").SelectedIndex = Liste(form, "comboBoxService").IndexOf("essai.test");
 
         Assert.IsType<Admin>(Assert.Single(Ecran.Cliquer(form, "buttonConfirmer")));
         Assert.Equal("0699999999", Base.Valeur("SELECT tel FROM personnel WHERE idpersonnel = @id", ("@id", personne.IdPersonnel)));
-        Assert.Equal(2L, Compte("SELECT idservice FROM personnel WHERE idpersonnel = @id", ("@id", personne.IdPersonnel)));
+        Assert.Equal((long)idService, Compte("SELECT idservice FROM personnel WHERE idpersonnel = @id", ("@id", personne.IdPersonnel)));
     }
 
     [Fact]
     public void Modifier_ChampVide_NeSauveRien()
     {
-        Personnel personne = Creer("Petit");
+        Personnel personne = Creer("Petit", ServiceEssai());
         ModifierPersonne form = new ModifierPersonne(personne);
+        Assert.Equal("essai.test", Ecran.Controle<ComboBox>(form, "comboBoxService").Text);
         Ecran.Controle<TextBox>(form, "textBoxMail").Text = "";
 
         Form boite = Assert.Single(Ecran.Cliquer(form, "buttonConfirmer"));

@@ -1,4 +1,3 @@
-using System.Linq;
 using Dorlalia.Controller;
 using projet.Controller;
 using projet.modele;
@@ -6,13 +5,6 @@ using Xunit;
 
 public class ReglesTests
 {
-    [Fact]
-    public void Services_NumerotesUnDeuxTroisDansLOrdreDeLaListe()
-    {
-        Assert.Equal(Enumerable.Range(1, new ModifierPersonneController().GetAllServices().Count),
-            new addPersonnelController().GetAllServices().Select(s => s.IdService));
-    }
-
     [Fact]
     public void Motif_LibelleEtNumeroSeRetrouvent()
     {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using projet.Controller;
 using projet.modele;
@@ -37,6 +38,7 @@ namespace projet.View
         Button buttonAnnuler;
 
         private addPersonnelController controller;
+        private List<Service> services;
 
         private System.ComponentModel.IContainer components;
 
@@ -86,10 +88,9 @@ namespace projet.View
                 MessageBox.Show("Veuillez remplir tous les champs.", "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
-            // The service number is the list position plus one, so the first entry gives 1 and the
-            // third gives 3. This holds only while the combo box keeps the order GetAllServices
-            // returns.
-            Personnel personneAdd = new Personnel(0, textBoxNom.Text, textBoxPrenom.Text, textBoxTel.Text, textBoxMail.Text, comboBoxService.SelectedIndex + 1);
+            // The list position points at the Service loaded in the same order, whose own number is
+            // saved.
+            Personnel personneAdd = new Personnel(0, textBoxNom.Text, textBoxPrenom.Text, textBoxTel.Text, textBoxMail.Text, services[comboBoxService.SelectedIndex].IdService);
             controller.addPersonnel(personneAdd);
             // Hide takes the form off screen at once, because the new Admin dialog below runs
             // inside this handler. A fresh Admin reads the list again, so the added person
@@ -102,7 +103,8 @@ namespace projet.View
 
         private void RemplirComboBoxService()
         {
-            foreach (Service service in controller.GetAllServices())
+            services = controller.GetAllServices();
+            foreach (Service service in services)
             {
                 // Only the name is stored, so a selection yields an index, not the Service itself.
                 comboBoxService.Items.Add(service.Nom);

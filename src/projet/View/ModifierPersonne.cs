@@ -13,6 +13,7 @@ namespace projet.View
     {
         private ModifierPersonneController controller;
         private Personnel personne;
+        private List<Service> lesServices;
 
         /// <summary>
         /// Initialise une nouvelle instance du formulaire de modification d'une personne.
@@ -59,10 +60,8 @@ namespace projet.View
             textBoxPrenom.Text = personne.Prenom;
             textBoxMail.Text = personne.Mail;
             textBoxTel.Text = personne.Tel;
-            // The list position comes from the service id: id 3 selects index 2. This relies on
-            // GetAllServices returning ids 1, 2, 3 in order. An id beyond the list throws
-            // ArgumentOutOfRangeException.
-            comboBoxService.SelectedIndex = personne.IdService - 1;
+            // The list position is that of the loaded Service with the person's service id.
+            comboBoxService.SelectedIndex = lesServices.FindIndex(s => s.IdService == personne.IdService);
         }
 
         /// <summary>
@@ -70,7 +69,7 @@ namespace projet.View
         /// </summary>
         private void remplirComboBoxService()
         {
-            List<Service> lesServices = controller.GetAllServices();
+            lesServices = controller.GetAllServices();
             foreach (Service service in lesServices)
             {
                 comboBoxService.Items.Add(service.Nom);
@@ -92,9 +91,9 @@ namespace projet.View
                 return;
             }
 
-            // The original id is kept. The service id is the index plus one, mirroring
-            // remplirInfos.
-            Personnel newPersonne = new Personnel(personne.IdPersonnel, textBoxNom.Text, textBoxPrenom.Text, textBoxTel.Text, textBoxMail.Text, comboBoxService.SelectedIndex + 1);
+            // The original id is kept. The service id is that of the Service at the chosen
+            // position, mirroring remplirInfos.
+            Personnel newPersonne = new Personnel(personne.IdPersonnel, textBoxNom.Text, textBoxPrenom.Text, textBoxTel.Text, textBoxMail.Text, lesServices[comboBoxService.SelectedIndex].IdService);
             controller.ModifierPersonnel(newPersonne);
 
             this.Hide();

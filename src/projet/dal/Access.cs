@@ -45,7 +45,7 @@ namespace projet.dal
         }
 
         /// <summary>
-        /// Triés par numéro : les formulaires prennent la position dans la liste plus un pour numéro.
+        /// Triés par numéro.
         /// </summary>
         public static List<Service> GetAllServices()
         {
