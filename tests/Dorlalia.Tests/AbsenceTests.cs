@@ -108,6 +108,9 @@ public class AbsenceTests : AvecPersonnes
         Assert.Equal("05-01-2026", Ecran.Controle<TextBox>(form, "textBoxDateDebut").Text);
         Assert.Equal("06-01-2026", Ecran.Controle<TextBox>(form, "textBoxDateFin").Text);
         Assert.Equal("motif familial", Ecran.Controle<ComboBox>(form, "comboBoxMotif").Text);
+        Ecran.Controle<TextBox>(form, "textBoxDateFin").Text = "09/01/2026";
+        Assert.StartsWith("Erreur : Format de date invalide", Ecran.Message(Assert.Single(Ecran.Cliquer(form, "buttonModifier"))));
+        Assert.Equal(new DateTime(2026, 1, 6), Valeur("datefin"));
         Ecran.Controle<TextBox>(form, "textBoxDateFin").Text = "09-01-2026";
 
         Assert.IsType<GestionAbsence>(Assert.Single(Ecran.Cliquer(form, "buttonModifier")));

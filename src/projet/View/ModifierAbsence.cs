@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Windows.Forms;
 using Dorlalia.Controller;
 using projet.modele;
@@ -79,7 +80,12 @@ namespace projet.View
             int idPersonnel = personnel.IdPersonnel;
             DateTime dateDebut = DateTime.ParseExact(textBoxDateDebut.Text, "dd-MM-yyyy", null);
             // An empty end-date box saves the absence with no end date. Any other text not in
-            // dd-MM-yyyy throws FormatException.
+            // dd-MM-yyyy gives the format error and nothing is saved.
+            if (!string.IsNullOrEmpty(textBoxDateFin.Text) && !DateTime.TryParseExact(textBoxDateFin.Text, "dd-MM-yyyy", null, DateTimeStyles.None, out _))
+            {
+                MessageBox.Show("Erreur : Format de date invalide\nUtilisez le format : dd-MM-yyyy", "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             DateTime? dateFin = !string.IsNullOrEmpty(textBoxDateFin.Text) ? DateTime.ParseExact(textBoxDateFin.Text, "dd-MM-yyyy", null) : (DateTime?)null;
 
             projet.modele.Absence absenceToModify = new projet.modele.Absence(idPersonnel, dateDebut, dateFin, Convert.ToString(controller.GetMotifIdByLibelle(motifSelectionne)));
