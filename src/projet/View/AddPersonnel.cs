@@ -85,7 +85,7 @@ namespace projet.View
                 || string.IsNullOrEmpty(textBoxMail.Text) || string.IsNullOrEmpty(textBoxTel.Text)
                 || comboBoxService.SelectedItem == null)
             {
-                MessageBox.Show("Veuillez remplir tous les champs.", "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("Veuillez remplir tous les champs.", "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             // The list position points at the Service loaded in the same order, whose own number is
