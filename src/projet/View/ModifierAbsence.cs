@@ -12,7 +12,7 @@ namespace projet.View
     /// </summary>
     public partial class ModifierAbsence : Form
     {
-        private projet.modele.Absence absence;
+        private Absence absence;
         private Personnel personnel; // Représente l'employé
         private ModifierAbsenceController controller;
 
@@ -21,7 +21,7 @@ namespace projet.View
         /// </summary>
         /// <param name="absence">L'absence à modifier.</param>
         /// <param name="personnel">Le personnel concerné par l'absence.</param>
-        public ModifierAbsence(projet.modele.Absence absence, Personnel personnel)
+        public ModifierAbsence(Absence absence, Personnel personnel)
         {
             // InitializeComponent must run before Init, which fills comboBoxMotif. The fields must
             // be set before RemplirDefaut reads them.
@@ -88,7 +88,7 @@ namespace projet.View
             }
             DateTime? dateFin = !string.IsNullOrEmpty(textBoxDateFin.Text) ? DateTime.ParseExact(textBoxDateFin.Text, "dd-MM-yyyy", null) : (DateTime?)null;
 
-            projet.modele.Absence absenceToModify = new projet.modele.Absence(idPersonnel, dateDebut, dateFin, Convert.ToString(controller.GetMotifIdByLibelle(motifSelectionne)));
+            Absence absenceToModify = new Absence(idPersonnel, dateDebut, dateFin, Convert.ToString(controller.GetMotifIdByLibelle(motifSelectionne)));
             controller.ModifierAbsence(absenceToModify, personnel);
 
             this.Hide();
