@@ -39,13 +39,13 @@ namespace projet.View
             this.panelSeparator = new System.Windows.Forms.Panel();
             this.buttonBack = new System.Windows.Forms.Button();
             this.btnModifAbsence = new System.Windows.Forms.Button();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.groupBoxModifierAbsence = new System.Windows.Forms.GroupBox();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxTop)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxBottom)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewAbsences)).BeginInit();
             this.groupBoxNouvelleAbsence.SuspendLayout();
             this.groupBoxSupprimerAbsence.SuspendLayout();
-            this.groupBox1.SuspendLayout();
+            this.groupBoxModifierAbsence.SuspendLayout();
             this.SuspendLayout();
             // 
             // pictureBoxTop
@@ -273,22 +273,22 @@ namespace projet.View
             this.btnModifAbsence.UseVisualStyleBackColor = true;
             this.btnModifAbsence.Click += new System.EventHandler(this.btnModifAbsence_Click);
             // 
-            // groupBox1
+            // groupBoxModifierAbsence
             // 
-            this.groupBox1.Controls.Add(this.btnModifAbsence);
-            this.groupBox1.Location = new System.Drawing.Point(360, 490);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(274, 64);
-            this.groupBox1.TabIndex = 9;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "Modifier absence";
+            this.groupBoxModifierAbsence.Controls.Add(this.btnModifAbsence);
+            this.groupBoxModifierAbsence.Location = new System.Drawing.Point(360, 490);
+            this.groupBoxModifierAbsence.Name = "groupBoxModifierAbsence";
+            this.groupBoxModifierAbsence.Size = new System.Drawing.Size(274, 64);
+            this.groupBoxModifierAbsence.TabIndex = 9;
+            this.groupBoxModifierAbsence.TabStop = false;
+            this.groupBoxModifierAbsence.Text = "Modifier absence";
             // 
             // GestionAbsence
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(686, 693);
-            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.groupBoxModifierAbsence);
             this.Controls.Add(this.buttonBack);
             this.Controls.Add(this.pictureBoxTop);
             this.Controls.Add(this.pictureBoxBottom);
@@ -308,7 +308,7 @@ namespace projet.View
             this.groupBoxNouvelleAbsence.PerformLayout();
             this.groupBoxSupprimerAbsence.ResumeLayout(false);
             this.groupBoxSupprimerAbsence.PerformLayout();
-            this.groupBox1.ResumeLayout(false);
+            this.groupBoxModifierAbsence.ResumeLayout(false);
             this.ResumeLayout(false);
         }
 
@@ -334,6 +334,6 @@ namespace projet.View
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
         private System.Windows.Forms.Button buttonBack;
         private System.Windows.Forms.Button btnModifAbsence;
-        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.GroupBox groupBoxModifierAbsence;
     }
 }
